@@ -250,7 +250,7 @@ namespace dradeTix
 
             try
             {
-                System.Drawing.Image img = System.Drawing.Image.FromFile(Application.StartupPath + filePath);
+                System.Drawing.Image img = System.Drawing.Image.FromFile(Application.StartupPath + filePath.Replace('\\', System.IO.Path.DirectorySeparatorChar));
                 PnlImage.BackgroundImage = img; // Mengatur gambar sebagai background
             }
             catch (Exception ex)
@@ -328,15 +328,15 @@ namespace dradeTix
         private void EdRow11_TextChanged(object sender, EventArgs e)
         {
             if (!this.I_isUpdatePosLenAdnVal(sender)) { return; }
-            if (this.CekApply.Checked) { this.I_SendApply(); }
             this.I_ALCDCursorPosition((TextBox)sender);
+            if (this.CekApply.Checked) { this.I_SendApply(); }
         }
 
         private void EdRow00_MouseUp(object sender, MouseEventArgs e)
         {
             if (!this.I_isUpdatePosLenAdnVal(sender)) { return; }
-            this.I_SendPosXY();
             this.I_ALCDCursorPosition((TextBox)sender);
+            this.I_SendPosXY();
         }
 
         private void I_ALCDCursorPosition(TextBox _edActive)
