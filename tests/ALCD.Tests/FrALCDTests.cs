@@ -1,10 +1,8 @@
 using pyzComAA;
 using System;
-using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 
@@ -17,13 +15,6 @@ namespace dradeTix.Tests
     {
         static string sPort = Environment.GetEnvironmentVariable("LCD_PORT");
         static string sFile = Environment.GetEnvironmentVariable("LCD_FILE");
-
-        static FrALCDTests()
-        {
-            string sCfg = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
-            File.WriteAllText(sCfg, Regex.Replace(File.ReadAllText(sCfg), "key=\"PortName\" value=\"[^\"]*\"", "key=\"PortName\" value=\"" + sPort + "\""));
-            ConfigurationManager.RefreshSection("appSettings");
-        }
 
         FrALCD fr = null;
 
