@@ -22,8 +22,4 @@ exec 3<>"$LCD_PORT"
 RUN=(env LD_PRELOAD="$BIN/libptyioctl.so" LD_LIBRARY_PATH="$BIN${LD_LIBRARY_PATH:+:$LD_LIBRARY_PATH}" "$@")
 # no display: Xvfb, with openbox as its window manager
 if [ -z "$DISPLAY" ]; then RUN=(xvfb-run -a sh -c 'openbox >/dev/null 2>&1 & exec "$@"' sh "${RUN[@]}"); fi
-set +e
 "${RUN[@]}"
-RC=$?
-exec 3<&-
-exit $RC
