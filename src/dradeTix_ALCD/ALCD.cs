@@ -435,6 +435,16 @@ namespace dradeTix
             /// REG ROW 11
             myCom.mtdSendString(string.Format("{0}{1}{2}", this.chSTA, this.EdRow11.Text, this.chEND));
             System.Threading.Thread.Sleep(10);
+            myCom.mtdSendString(string.Format("{0}{1}{2}", this.chSTA, "SY2", this.chEND));
+            System.Threading.Thread.Sleep(10);
+            /// REG ROW 22
+            myCom.mtdSendString(string.Format("{0}{1}{2}", this.chSTA, this.EdRow22.Text, this.chEND));
+            System.Threading.Thread.Sleep(10);
+            myCom.mtdSendString(string.Format("{0}{1}{2}", this.chSTA, "SY3", this.chEND));
+            System.Threading.Thread.Sleep(10);
+            /// REG ROW 33
+            myCom.mtdSendString(string.Format("{0}{1}{2}", this.chSTA, this.EdRow33.Text, this.chEND));
+            System.Threading.Thread.Sleep(10);
 
             /// REG POS X , POST Y 
             this.I_SendPosXY();

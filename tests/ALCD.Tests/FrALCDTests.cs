@@ -147,16 +147,21 @@ namespace dradeTix.Tests
         }
 
         [Fact]
-        public void Apply_SendsRowsAndPositionAsRawBytes_XHeldInLcdWidth()
+        public void Apply_SendsFourRowsAndPositionAsRawBytes_XHeldInLcdWidth()
         {
             this.I_Open();
+            this.I_SelectTab("TabInfo");
+            this.I_Get<RadioButton>("Cek16x4").PerformClick();
+            this.I_SelectTab("TabHardware");
             this.I_Get<TextBox>("EdRow00").Text = "Hello";
-            TextBox ed = this.I_Get<TextBox>("EdRow11");
-            ed.Text = "Second row is long";
+            this.I_Get<TextBox>("EdRow11").Text = "Second";
+            this.I_Get<TextBox>("EdRow22").Text = "Third";
+            TextBox ed = this.I_Get<TextBox>("EdRow33");
+            ed.Text = "Fourth row is long";
             ed.SelectionStart = ed.Text.Length;
             this.I_Raise(ed, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
 
-            Assert.Equal("[CLR][-CH][Hello][SY1][Second row is long][<\u000F;\u0001>]", I_Sent(() => this.I_Get<Button>("BtnApply").PerformClick()));
+            Assert.Equal("[CLR][-CH][Hello][SY1][Second][SY2][Third][SY3][Fourth row is long][<\u000F;\u0003>]", I_Sent(() => this.I_Get<Button>("BtnApply").PerformClick()));
         }
 
         [Fact]
@@ -167,7 +172,7 @@ namespace dradeTix.Tests
 
             Assert.Equal("[CHR]", I_Sent(() => cek.Checked = true));
             Assert.False(this.I_Get<Button>("BtnApply").Enabled);
-            Assert.Equal("[CLR][-CH][ Connect to USB !][SY1][Run: ALCD Viewer][<\u000F;\u0000>]", I_Sent(() => this.I_Get<TextBox>("EdRow00").AppendText("!")));
+            Assert.Equal("[CLR][-CH][ Connect to USB !][SY1][Run: ALCD Viewer][SY2][][SY3][][<\u000F;\u0000>]", I_Sent(() => this.I_Get<TextBox>("EdRow00").AppendText("!")));
 
             Assert.Equal("[-CH]", I_Sent(() => cek.Checked = false));
             Assert.True(this.I_Get<Button>("BtnApply").Enabled);
