@@ -303,7 +303,7 @@ namespace dradeTix
 
     
 
-        private bool I_isUpdatePosLenAdnVal(object sender)
+        private bool I_isUpdatePosLenAndVal(object sender)
         {
             TextBox ed = (TextBox)sender;
             TextBox edLen = null; Label labXY = null;
@@ -327,14 +327,14 @@ namespace dradeTix
 
         private void EdRow11_TextChanged(object sender, EventArgs e)
         {
-            if (!this.I_isUpdatePosLenAdnVal(sender)) { return; }
+            if (!this.I_isUpdatePosLenAndVal(sender)) { return; }
             this.I_ALCDCursorPosition((TextBox)sender);
             if (this.CekApply.Checked) { this.I_SendApply(); }
         }
 
         private void EdRow00_MouseUp(object sender, MouseEventArgs e)
         {
-            if (!this.I_isUpdatePosLenAdnVal(sender)) { return; }
+            if (!this.I_isUpdatePosLenAndVal(sender)) { return; }
             this.I_ALCDCursorPosition((TextBox)sender);
             this.I_SendPosXY();
         }
