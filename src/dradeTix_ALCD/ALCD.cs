@@ -161,7 +161,7 @@ namespace dradeTix
             /// 20x2
             /// 20x4
             int iSizeFont = 54;
-            int[] iBound2 = { 16, 455, 248 };
+            int[] iBound = { 16, 455, 248 };
             int[] iTop = { 42, 83, -1, -1, -1 };
             int iCurLeft = 12;
             int iCurTop = 15;
@@ -178,7 +178,7 @@ namespace dradeTix
             {
                 filePath = @"\image\ALCD 8x2.png";
                 iLenMax = 8;
-                iBound2 = new int[] { 16, 424, 248 };
+                iBound = new int[] { 16, 424, 248 };
                 iSizeFont = 42;
                 iTop = new int[] { 63, 60, 121, -1, -1 };
                 iCurLeft = 9;
@@ -191,7 +191,7 @@ namespace dradeTix
             {
                 filePath = @"\image\ALCD 16x2.png";
                 iLenMax = 16;
-                iBound2 = new int[] { 16, 585, 248 };
+                iBound = new int[] { 16, 585, 248 };
                 iSizeFont = 36;
                 iTop = new int[] { 49, 67, 124, -1, -1 };
                 iCurLeft = 7;
@@ -204,7 +204,7 @@ namespace dradeTix
             {
                 filePath = @"\image\ALCD 16x4.png";
                 iLenMax = 16;
-                iBound2 = new int[] { 0, 485, 281 };
+                iBound = new int[] { 0, 485, 281 };
                 iSizeFont = 28;
                 iTop = new int[] { 49, 52, 95, 138, 181 };
                 iCurLeft = 6;
@@ -218,7 +218,7 @@ namespace dradeTix
             {
                 filePath = @"\image\ALCD 20x2.png";
                 iLenMax = 20;
-                iBound2 = new int[] { 23, 566, 229 };
+                iBound = new int[] { 23, 566, 229 };
                 iSizeFont = 30;
                 iTop = new int[] { 35, 69, 116, -1, -1 };
                 iCurLeft = 7;
@@ -232,7 +232,7 @@ namespace dradeTix
             {
                 filePath = @"\image\ALCD 20x4.png";
                 iLenMax = 20;
-                iBound2 = new int[] { 0, 566, 281 };
+                iBound = new int[] { 0, 566, 281 };
                 iSizeFont = 28;
                 iTop = new int[] { 44, 53, 96, 139, 182 };
                 iCurLeft = 5;
@@ -259,10 +259,10 @@ namespace dradeTix
             }
 
 
-            PnlImage.Top = iBound2[0];
-            PnlImage.Width = iBound2[1];
-            PnlImage.Height = iBound2[2];
-            PnlImage.Left = (this.Width - iBound2[1]) / 2;
+            PnlImage.Top = iBound[0];
+            PnlImage.Width = iBound[1];
+            PnlImage.Height = iBound[2];
+            PnlImage.Left = (this.Width - iBound[1]) / 2;
 
             this.EdRow00.Enabled = false;
             this.EdRow11.Enabled = false;
