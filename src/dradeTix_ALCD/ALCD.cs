@@ -250,8 +250,7 @@ namespace dradeTix
 
             try
             {
-                System.Drawing.Image img = System.Drawing.Image.FromFile(Application.StartupPath + filePath.Replace('\\', System.IO.Path.DirectorySeparatorChar));
-                PnlImage.BackgroundImage = img; // Mengatur gambar sebagai background
+                PnlImage.BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + filePath.Replace('\\', System.IO.Path.DirectorySeparatorChar)); // Mengatur gambar sebagai background
             }
             catch (Exception ex)
             {
@@ -460,11 +459,9 @@ namespace dradeTix
                 int.TryParse(sTemp[0], out iX);
                 int.TryParse(sTemp[1], out iY);
 
-                byte bX = (byte)iX;
-                byte[] bPosX = { bX };
+                byte[] bPosX = { (byte)iX };
 
-                byte bY = (byte)iY;
-                byte[] bPosY = { bY };
+                byte[] bPosY = { (byte)iY };
                 myCom.mtdSendString("[");
                 System.Threading.Thread.Sleep(10);
                 myCom.mtdSendString("<");
